@@ -550,7 +550,7 @@ public class Osnova : MonoBehaviour
 
         for (int p = 0; p < Massiv2.Length; p++)
         {
-            Massiv2[p].GetComponent<dvig1>().move = true;
+            Massiv2[p].GetComponent<dvig2>().move = true;
         }
 
     }
@@ -569,7 +569,7 @@ public class Osnova : MonoBehaviour
 
         for (int p = 0; p < Massiv3.Length; p++)
         {
-            Massiv3[p].GetComponent<dvig1>().move = true;
+            Massiv3[p].GetComponent<dvig3>().move = true;
         }
 
     }
@@ -587,7 +587,7 @@ public class Osnova : MonoBehaviour
 
         for (int p = 0; p < Massiv4.Length; p++)
         {
-            Massiv4[p].GetComponent<dvig1>().move = true;
+            Massiv4[p].GetComponent<dvig4>().move = true;
         }
 
     }
@@ -605,7 +605,7 @@ public class Osnova : MonoBehaviour
 
         for (int p = 0; p < Massiv5.Length; p++)
         {
-            Massiv5[p].GetComponent<dvig1>().move = true;
+            Massiv5[p].GetComponent<dvig5>().move = true;
         }
 
     }

@@ -82,6 +82,25 @@ public class SlotTests
     }
 
     [Fact]
+    public void BrakeStopsTheFallingTilesOfItsReel()
+    {
+        SlotScene scene = StartWith(10000);
+        scene.Osnova.timmer1();
+        SlotScene.Run(0.5f);
+        System.Action[] brakes = { scene.Osnova.Tormoza2, scene.Osnova.Tormoza3, scene.Osnova.Tormoza4, scene.Osnova.Tormoza5 };
+        for (int reel = 2; reel <= 5; reel++)
+        {
+            // A tile spawned in the last frame has not fallen yet, nor was it there to be braked.
+            GameObject[] fallen = Tiles(reel).Where(tile => tile.transform.position.y < 3.7f).ToArray();
+            float[] heights = fallen.Select(tile => tile.transform.position.y).ToArray();
+            brakes[reel - 2]();
+            SlotScene.Run(0.05f);
+            Assert.NotEmpty(fallen);
+            Assert.Equal(heights, fallen.Select(tile => tile.transform.position.y));
+        }
+    }
+
+    [Fact]
     public void BonusAddsFiveThousandOnceAndHidesItsButton()
     {
         SlotScene scene = StartWith(10000);
