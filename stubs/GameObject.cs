@@ -1,7 +1,7 @@
 // Unity engine stand-in: GameObject, a named, tagged holder of components. A new one is not in the
 // scene (it is a prefab) until Scene.Add or Instantiate puts it there.
-using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -49,12 +49,12 @@ namespace UnityEngine
         /// </summary>
         public static GameObject Find(string name)
         {
-            return Array.Find(Scene.Active(), o => o.name == name);
+            return Scene.Active().FirstOrDefault(o => o.name == name);
         }
 
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
-            return Array.FindAll(Scene.Active(), o => o.tag == tag);
+            return Scene.Active().Where(o => o.tag == tag).ToArray();
         }
     }
 }

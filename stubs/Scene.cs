@@ -49,9 +49,9 @@ namespace UnityEngine
             }
         }
 
-        internal static GameObject[] Active()
+        internal static IEnumerable<GameObject> Active()
         {
-            return objects.Where(o => o.activeSelf).ToArray();
+            return objects.Where(o => o.activeSelf);
         }
 
         /// <summary>
