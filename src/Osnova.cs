@@ -655,8 +655,7 @@ public class Osnova : MonoBehaviour
 
 
 
-        // New symbols appear 1.45 units above the reel point. The Kartinka1 field is reused as a
-        // scratch slot by all five spawn methods.
+        // New symbols appear 1.45 units above the reel point.
         Instantiate(Kartinka1, new Vector3(PointForKartinka_1.x, PointForKartinka_1.y + 1.45f, 0), Quaternion.identity);
 
     }
@@ -668,41 +667,40 @@ public class Osnova : MonoBehaviour
         KogoSpawnit2 = Random.Range(1, 9);
         if (KogoSpawnit2 == 1)
         {
-            // Reel 2 also uses the shared Kartinka1 slot. Only the prefab set differs.
-            Kartinka1 = Kartinka_21;
+            Kartinka2 = Kartinka_21;
         }
         if (KogoSpawnit2 == 2)
         {
-            Kartinka1 = Kartinka_22;
+            Kartinka2 = Kartinka_22;
         }
         if (KogoSpawnit2 == 3)
         {
-            Kartinka1 = Kartinka_23;
+            Kartinka2 = Kartinka_23;
         }
         if (KogoSpawnit2 == 4)
         {
-            Kartinka1 = Kartinka_24;
+            Kartinka2 = Kartinka_24;
         }
         if (KogoSpawnit2 == 5)
         {
-            Kartinka1 = Kartinka_25;
+            Kartinka2 = Kartinka_25;
         }
         if (KogoSpawnit2 == 6)
         {
-            Kartinka1 = Kartinka_26;
+            Kartinka2 = Kartinka_26;
         }
         if (KogoSpawnit2 == 7)
         {
-            Kartinka1 = Kartinka_27;
+            Kartinka2 = Kartinka_27;
         }
         if (KogoSpawnit2 == 8)
         {
-            Kartinka1 = Kartinka_28;
+            Kartinka2 = Kartinka_28;
         }
 
 
 
-        Instantiate(Kartinka1, new Vector3(PointForKartinka_2.x, PointForKartinka_2.y + 1.45f, 0), Quaternion.identity);
+        Instantiate(Kartinka2, new Vector3(PointForKartinka_2.x, PointForKartinka_2.y + 1.45f, 0), Quaternion.identity);
 
     }
 
@@ -712,40 +710,40 @@ public class Osnova : MonoBehaviour
         KogoSpawnit3 = Random.Range(1, 9);
         if (KogoSpawnit3 == 1)
         {
-            Kartinka1 = Kartinka_31;
+            Kartinka3 = Kartinka_31;
         }
         if (KogoSpawnit3 == 2)
         {
-            Kartinka1 = Kartinka_32;
+            Kartinka3 = Kartinka_32;
         }
         if (KogoSpawnit3 == 3)
         {
-            Kartinka1 = Kartinka_33;
+            Kartinka3 = Kartinka_33;
         }
         if (KogoSpawnit3 == 4)
         {
-            Kartinka1 = Kartinka_34;
+            Kartinka3 = Kartinka_34;
         }
         if (KogoSpawnit3 == 5)
         {
-            Kartinka1 = Kartinka_35;
+            Kartinka3 = Kartinka_35;
         }
         if (KogoSpawnit3 == 6)
         {
-            Kartinka1 = Kartinka_36;
+            Kartinka3 = Kartinka_36;
         }
         if (KogoSpawnit3 == 7)
         {
-            Kartinka1 = Kartinka_37;
+            Kartinka3 = Kartinka_37;
         }
         if (KogoSpawnit3 == 8)
         {
-            Kartinka1 = Kartinka_38;
+            Kartinka3 = Kartinka_38;
         }
 
 
 
-        Instantiate(Kartinka1, new Vector3(PointForKartinka_3.x, PointForKartinka_3.y + 1.45f, 0), Quaternion.identity);
+        Instantiate(Kartinka3, new Vector3(PointForKartinka_3.x, PointForKartinka_3.y + 1.45f, 0), Quaternion.identity);
 
     }
 
@@ -754,40 +752,40 @@ public class Osnova : MonoBehaviour
         KogoSpawnit4 = Random.Range(1, 9);
         if (KogoSpawnit4 == 1)
         {
-            Kartinka1 = Kartinka_41;
+            Kartinka4 = Kartinka_41;
         }
         if (KogoSpawnit4 == 2)
         {
-            Kartinka1 = Kartinka_42;
+            Kartinka4 = Kartinka_42;
         }
         if (KogoSpawnit4 == 3)
         {
-            Kartinka1 = Kartinka_43;
+            Kartinka4 = Kartinka_43;
         }
         if (KogoSpawnit4 == 4)
         {
-            Kartinka1 = Kartinka_44;
+            Kartinka4 = Kartinka_44;
         }
         if (KogoSpawnit4 == 5)
         {
-            Kartinka1 = Kartinka_45;
+            Kartinka4 = Kartinka_45;
         }
         if (KogoSpawnit4 == 6)
         {
-            Kartinka1 = Kartinka_46;
+            Kartinka4 = Kartinka_46;
         }
         if (KogoSpawnit4 == 7)
         {
-            Kartinka1 = Kartinka_47;
+            Kartinka4 = Kartinka_47;
         }
         if (KogoSpawnit4 == 8)
         {
-            Kartinka1 = Kartinka_48;
+            Kartinka4 = Kartinka_48;
         }
 
 
 
-        Instantiate(Kartinka1, new Vector3(PointForKartinka_4.x, PointForKartinka_4.y + 1.45f, 0), Quaternion.identity);
+        Instantiate(Kartinka4, new Vector3(PointForKartinka_4.x, PointForKartinka_4.y + 1.45f, 0), Quaternion.identity);
 
     }
 
@@ -797,40 +795,40 @@ public class Osnova : MonoBehaviour
         KogoSpawnit5 = Random.Range(1, 9);
         if (KogoSpawnit5 == 1)
         {
-            Kartinka1 = Kartinka_51;
+            Kartinka5 = Kartinka_51;
         }
         if (KogoSpawnit5 == 2)
         {
-            Kartinka1 = Kartinka_52;
+            Kartinka5 = Kartinka_52;
         }
         if (KogoSpawnit5 == 3)
         {
-            Kartinka1 = Kartinka_53;
+            Kartinka5 = Kartinka_53;
         }
         if (KogoSpawnit5 == 4)
         {
-            Kartinka1 = Kartinka_54;
+            Kartinka5 = Kartinka_54;
         }
         if (KogoSpawnit5 == 5)
         {
-            Kartinka1 = Kartinka_55;
+            Kartinka5 = Kartinka_55;
         }
         if (KogoSpawnit5 == 6)
         {
-            Kartinka1 = Kartinka_56;
+            Kartinka5 = Kartinka_56;
         }
         if (KogoSpawnit5 == 7)
         {
-            Kartinka1 = Kartinka_57;
+            Kartinka5 = Kartinka_57;
         }
         if (KogoSpawnit5 == 8)
         {
-            Kartinka1 = Kartinka_58;
+            Kartinka5 = Kartinka_58;
         }
 
 
 
-        Instantiate(Kartinka1, new Vector3(PointForKartinka_5.x, PointForKartinka_5.y + 1.45f, 0), Quaternion.identity);
+        Instantiate(Kartinka5, new Vector3(PointForKartinka_5.x, PointForKartinka_5.y + 1.45f, 0), Quaternion.identity);
 
     }
 
